@@ -57,9 +57,9 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         public void StatusUpdateHandler(object sender, StatusInfoEventArgs e)
         {
             ProgressBar progressBar = View.UpdateProgress();
-            // "start" followed by a count resets the bar and sets Maximum, so "start250" gives 250
-            // steps. A bare or unparseable "start" only resets the value and leaves the bar
-            // hidden.
+            // "start" followed by a count resets the bar and sets Maximum with a step of one, so
+            // "start250" gives 250 steps. A bare or unparseable "start" only resets the value and
+            // leaves the bar hidden.
             if (e.Msg.StartsWith("start"))
             {
                 progressBar.Value = 0;
@@ -67,6 +67,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
                 if (e.Msg.Length > 5 && Int32.TryParse(e.Msg.Substring(5), out num))
                 {
                     progressBar.Maximum = num;
+                    progressBar.Step = 1;
                     progressBar.Visible = true;
                     Application.DoEvents();
                 }
