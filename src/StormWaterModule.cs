@@ -23,6 +23,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             AddPanel<AutoConnectionForm>(Resources.StormWater_Auto_Title);
             AddPanel<CrsGenerationForm>(Resources.StormWater_CRS_Title);
             AddPanel<LateralSnappingForm>(Resources.StormWater_Lateral_Title);
+            AddPanel<AutoLabelingForm>(Resources.StormWater_Labeling_Title);
         }
 
         /// <summary>

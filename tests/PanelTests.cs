@@ -173,6 +173,25 @@ namespace StormWaterTool.Tests
         }
 
         [Fact]
+        public void LabellingShowsTheExampleAndHandsTheEngineItsSettingsInOrder()
+        {
+            Control view = Open("Automatic labelling");
+            Assert.False(RunEnabled(view));
+            Get<ComboBox>(view, "cbxLayer").SelectedIndex = 1;
+            Type(view, "txtPrefix", "MH");
+            Type(view, "txtStartNumber", "7");
+            Type(view, "txtSuffix", "_A");
+            Type(view, "txtDigits", "x");
+            Assert.False(RunEnabled(view));
+            Type(view, "txtDigits", "3");
+            Assert.Equal("MH007_A", Get<Label>(view, "lblExample").Text);
+            Run(view);
+
+            Assert.Equal("ProcessLabeling layer=1 exampleText=MH007_A prefix=MH suffix=_A startNumber=7 minimumDigits=3", Printed());
+            Assert.Null(Window("Automatic labelling"));
+        }
+
+        [Fact]
         public void ProgressShowsTheBarStepsItAndHidesItWhenFinished()
         {
             ProgressBar bar = Get<ProgressBar>(Open("Lateral link snapping"), "progressBar");
