@@ -88,7 +88,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 }
                 catch (TargetInvocationException ex)
                 {
-                    throw ex.InnerException;
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
                 }
             }
         }
