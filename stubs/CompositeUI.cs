@@ -55,8 +55,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 {
     public enum ThreadOption
     {
-        Publisher,
-        Background,
         UserInterface
     }
 
@@ -66,11 +64,9 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
         public EventSubscriptionAttribute(string topic, ThreadOption thread)
         {
             Topic = topic;
-            Thread = thread;
         }
 
         public string Topic { get; private set; }
-        public ThreadOption Thread { get; private set; }
     }
 
     /// <summary>Calls every subscribed method, on the caller's thread.</summary>
