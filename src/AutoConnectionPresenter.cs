@@ -57,6 +57,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
                 {
                     String tempFile = Path.GetTempFileName();
                     String txtFile = tempFile.Replace(".tmp", ".txt");
+                    File.Delete(tempFile);
                 }
             }
             // Each setting goes through its own setter before processConnector, which reads them.
@@ -70,7 +71,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
 
             // A negative result from processConnector is treated as failure. Zero or more counts
             // as success.
-            if( autoconnect.processConnector(WorkItem, true) < 0) 
+            if( autoconnect.processConnector(WorkItem, bPreviewMode) < 0) 
                 return false;
             return true;
         }

@@ -43,11 +43,12 @@ namespace LANNOLOR.Amelia.Tools.StormWater
                 {
                     String tempFile = Path.GetTempFileName();
                     String txtFile = tempFile.Replace(".tmp", ".txt");
+                    File.Delete(tempFile);
                 }
             }
 
             // A negative result from ProcessLabeling counts as failure.
-            if (autoLabeling.ProcessLabeling(WorkItem, true, param.layer, param.exampleText, param.labelPrefix,
+            if (autoLabeling.ProcessLabeling(WorkItem, bPreviewMode, param.layer, param.exampleText, param.labelPrefix,
                                              param.labelSuffix, param.startNumber, param.minimumDigits) < 0) return false;
             return true;
         }

@@ -96,14 +96,15 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         }
 
         /// <summary>
-        /// Rebuilds both layer lists when symbology changes or a layer is removed. Handlers run on
-        /// the UI thread, so the combo boxes can be updated directly.
+        /// Rebuilds both layer lists when symbology changes or a layer is removed, then checks Run
+        /// again. Handlers run on the UI thread, so the combo boxes can be updated directly.
         /// </summary>
         [EventSubscription("topic://Symbology/SymbologySettingModified", ThreadOption.UserInterface)]
         [EventSubscription("topic://SymbologyViewModule/SymbologyRemoveLayerEvent", Microsoft.Practices.CompositeUI.EventBroker.ThreadOption.UserInterface)]
         public void OnSymbologySettingModified(object sender, DataEventArgs<Dictionary<string, IProjectData>> args)
         {
             _UpdateLayersList();
+            _UpdateExecutionButtons();
         }
 
         /// <summary>

@@ -44,9 +44,11 @@ namespace LANNOLOR.Amelia.Tools.StormWater
                 {
                     String tempFile = Path.GetTempFileName();
                     String txtFile = tempFile.Replace(".tmp", ".txt");
+                    File.Delete(tempFile);
                 }
             }
-            // All properties are assigned before GenerateCrs, which is called with the work item.
+            // All properties are assigned before GenerateCrs, which is called with the work item and
+            // the caller's preview mode.
             autoconnect.DemLayer = param.demLayer;
             autoconnect.CrsShapes = param.crsShapes;
             autoconnect.CrsPoints = param.crsPoints;
@@ -58,7 +60,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             autoconnect.CreateSlot = param.createCrs;
 
             // A false result from GenerateCrs is passed back so the caller can keep its view open.
-            if (autoconnect.GenerateCrs(WorkItem, true) == false)
+            if (autoconnect.GenerateCrs(WorkItem, bPreviewMode) == false)
                        
                 return false;
             return true;

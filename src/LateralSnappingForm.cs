@@ -85,13 +85,14 @@ namespace LANNOLOR.Amelia.Tools.StormWater
 
         /// <summary>
         /// Both a symbology change and a layer removal rebuild the DEM list, so a removed grid does
-        /// not stay selectable.
+        /// not stay selectable, and Run is checked again against the emptied selection.
         /// </summary>
         [EventSubscription("topic://Symbology/SymbologySettingModified", ThreadOption.UserInterface)]
         [EventSubscription("topic://SymbologyViewModule/SymbologyRemoveLayerEvent", ThreadOption.UserInterface)]
         public void OnSymbologySettingModified(object sender, DataEventArgs<Dictionary<string, IProjectData>> args)
         {
             _UpdateLayersList();
+            _UpdateExecutionButtons();
         }
 
         private void _UpdateLayersList()

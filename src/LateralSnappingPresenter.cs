@@ -44,11 +44,12 @@ namespace LANNOLOR.Amelia.Tools.StormWater
                 {
                     String tempFile = Path.GetTempFileName();
                     String txtFile = tempFile.Replace(".tmp", ".txt");
+                    File.Delete(tempFile);
                 }
             }
 
             // False when the snapping service reports failure, so the form stays open.
-            if (!lateralSnappingService.DoLateralSnap(WorkItem, true, param.demLayer, param.snappingDistance,
+            if (!lateralSnappingService.DoLateralSnap(WorkItem, bPreviewMode, param.demLayer, param.snappingDistance,
                                   param.overWriteInvertLevel, param.overWriteGroundLevel))
                 return false;
             return true;

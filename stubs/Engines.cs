@@ -1,6 +1,6 @@
 // Stand-in for the shell's storm-water engines, which are not rebuilt: each run prints one line
-// naming every value it was given, reports progress on "StatusUpdate" through the work item it
-// was handed, and returns success, or failure once a test has set Fail.
+// naming every value it was given, the preview mode last, reports progress on "StatusUpdate"
+// through the work item it was handed, and returns success, or failure once a test has set Fail.
 using System;
 using System.Globalization;
 using LANNOLOR.Amelia.Infrastructure.Interface;
@@ -15,10 +15,10 @@ namespace LANNOLOR.Amelia.Tools.Engines
 
         public bool Fail { get; set; }
 
-        /// <summary>Prints the line, reports "start3", three steps and "finished".</summary>
-        protected bool Run(WorkItem workItem, string format, params object[] values)
+        /// <summary>Prints the line with the preview mode, reports "start3", three steps and "finished".</summary>
+        protected bool Run(WorkItem workItem, bool previewMode, string format, params object[] values)
         {
-            Console.WriteLine(string.Format(CultureInfo.InvariantCulture, format, values));
+            Console.WriteLine(string.Format(CultureInfo.InvariantCulture, format, values) + " preview=" + previewMode);
             workItem.EventTopics["StatusUpdate"].Fire(this, new StatusInfoEventArgs("start" + Steps));
             for (int step = 1; step <= Steps; step++)
                 workItem.EventTopics["StatusUpdate"].Fire(this, new StatusInfoEventArgs("step " + step));
@@ -41,19 +41,19 @@ namespace LANNOLOR.Amelia.Tools.Engines
         public void setSearchRadius(double searchRadius) { _searchRadius = searchRadius; }
         public void setSearcRadiousType(string searchRadiusType) { _searchRadiusType = searchRadiusType; }
 
-        public int processConnector(WorkItem workItem, bool showProgress)
+        public int processConnector(WorkItem workItem, bool previewMode)
         {
-            return Run(workItem, "processConnector fromNodes={0} toNodes={1} linkType={2} searchRadius={3} searchRadiusType={4} linkPrefix={5} levelOffset={6}",
+            return Run(workItem, previewMode, "processConnector fromNodes={0} toNodes={1} linkType={2} searchRadius={3} searchRadiusType={4} linkPrefix={5} levelOffset={6}",
                        _fromNodes, _toNodes, _linkType, _searchRadius, _searchRadiusType, _linkPrefix, _levelOffset) ? 0 : -1;
         }
     }
 
     public class AutoLabelingEngine : EngineStandIn, IAutoLabeling
     {
-        public int ProcessLabeling(WorkItem workItem, bool showProgress, int layer, string exampleText, string prefix,
+        public int ProcessLabeling(WorkItem workItem, bool previewMode, int layer, string exampleText, string prefix,
                                    string suffix, int startNumber, int minimumDigits)
         {
-            return Run(workItem, "ProcessLabeling layer={0} exampleText={1} prefix={2} suffix={3} startNumber={4} minimumDigits={5}",
+            return Run(workItem, previewMode, "ProcessLabeling layer={0} exampleText={1} prefix={2} suffix={3} startNumber={4} minimumDigits={5}",
                        layer, exampleText, prefix, suffix, startNumber, minimumDigits) ? 0 : -1;
         }
 
@@ -76,19 +76,19 @@ namespace LANNOLOR.Amelia.Tools.Engines
         public bool UpdateLinks { get; set; }
         public bool CreateSlot { get; set; }
 
-        public bool GenerateCrs(WorkItem workItem, bool showProgress)
+        public bool GenerateCrs(WorkItem workItem, bool previewMode)
         {
-            return Run(workItem, "GenerateCrs CrsShapes={0} DemLayer={1} CrsPoints={2} PointsPerCrs={3} MaxSegmentLength={4} WallHeight={5} DepthSlot={6} UpdateLinks={7} CreateSlot={8}",
+            return Run(workItem, previewMode, "GenerateCrs CrsShapes={0} DemLayer={1} CrsPoints={2} PointsPerCrs={3} MaxSegmentLength={4} WallHeight={5} DepthSlot={6} UpdateLinks={7} CreateSlot={8}",
                        CrsShapes, DemLayer, CrsPoints, PointsPerCrs, MaxSegmentLength, WallHeight, DepthSlot, UpdateLinks, CreateSlot);
         }
     }
 
     public class LateralSnapEngine : EngineStandIn, ILateralSnap
     {
-        public bool DoLateralSnap(WorkItem workItem, bool showProgress, string demFile, double distance, bool invertLevels,
+        public bool DoLateralSnap(WorkItem workItem, bool previewMode, string demFile, double distance, bool invertLevels,
                                   bool groundLevels)
         {
-            return Run(workItem, "DoLateralSnap demFile={0} distance={1} invertLevels={2} groundLevels={3}",
+            return Run(workItem, previewMode, "DoLateralSnap demFile={0} distance={1} invertLevels={2} groundLevels={3}",
                        demFile, distance, invertLevels, groundLevels);
         }
     }

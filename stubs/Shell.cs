@@ -171,12 +171,12 @@ namespace LANNOLOR.Amelia.Tools.Interface.Services
         void setLinkType(string linkType);
         void setSearchRadius(double searchRadius);
         void setSearcRadiousType(string searchRadiusType);
-        int processConnector(WorkItem workItem, bool showProgress);
+        int processConnector(WorkItem workItem, bool previewMode);
     }
 
     public interface IAutoLabeling
     {
-        int ProcessLabeling(WorkItem workItem, bool showProgress, int layer, string exampleText, string prefix,
+        int ProcessLabeling(WorkItem workItem, bool previewMode, int layer, string exampleText, string prefix,
                             string suffix, int startNumber, int minimumDigits);
         string FormatLabel(string prefix, int number, int digits, string suffix);
     }
@@ -192,12 +192,12 @@ namespace LANNOLOR.Amelia.Tools.Interface.Services
         int PointsPerCrs { get; set; }
         bool UpdateLinks { get; set; }
         bool CreateSlot { get; set; }
-        bool GenerateCrs(WorkItem workItem, bool showProgress);
+        bool GenerateCrs(WorkItem workItem, bool previewMode);
     }
 
     public interface ILateralSnap
     {
-        bool DoLateralSnap(WorkItem workItem, bool showProgress, string demFile, double distance, bool invertLevels,
+        bool DoLateralSnap(WorkItem workItem, bool previewMode, string demFile, double distance, bool invertLevels,
                            bool groundLevels);
     }
 

@@ -107,7 +107,7 @@ namespace StormWaterTool.Tests
             Type(view, "txtOffset", "0.5");
             Run(view);
 
-            Assert.Equal("processConnector fromNodes=2 toNodes=1 linkType=msm_Weir searchRadius=2.5 searchRadiusType= linkPrefix=L_ levelOffset=0.5", Printed());
+            Assert.Equal("processConnector fromNodes=2 toNodes=1 linkType=msm_Weir searchRadius=2.5 searchRadiusType= linkPrefix=L_ levelOffset=0.5 preview=False", Printed());
             Assert.Null(Window("Auto-connection"));
         }
 
@@ -145,6 +145,7 @@ namespace StormWaterTool.Tests
                 new object[] { engine.CrsShapes, engine.DemLayer, engine.CrsPoints, engine.PointsPerCrs, engine.MaxSegmentLength,
                                engine.WallHeight, engine.DepthSlot, engine.UpdateLinks, engine.CreateSlot }
                     .Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
+            Assert.EndsWith("preview=False", Printed());
             Assert.Null(Window("Cross sections generation"));
         }
 
@@ -159,6 +160,10 @@ namespace StormWaterTool.Tests
                 Assert.False(RunEnabled(view));
             }
             Type(view, "tbxSnappingDistance", "3.5");
+            Assert.True(RunEnabled(view));
+            ExampleShell.Program.AddLayer(_root, Create("added.dfs2"));
+            Assert.False(RunEnabled(view));
+            Get<ComboBox>(view, "cbxDEM").SelectedIndex = 0;
             Get<CheckBox>(view, "chkInvertLevels").Checked = false;
             Get<CheckBox>(view, "chkGroundLevels").Checked = true;
             ((LateralSnapEngine)_root.Services.Get<ILateralSnap>()).Fail = true;
@@ -168,7 +173,7 @@ namespace StormWaterTool.Tests
             ((LateralSnapEngine)_root.Services.Get<ILateralSnap>()).Fail = false;
             _out.GetStringBuilder().Clear();
             Run(view);
-            Assert.Equal("DoLateralSnap demFile=" + _dem + " distance=3.5 invertLevels=False groundLevels=True", Printed());
+            Assert.Equal("DoLateralSnap demFile=" + _dem + " distance=3.5 invertLevels=False groundLevels=True preview=False", Printed());
             Assert.Null(Window("Lateral link snapping"));
         }
 
@@ -187,7 +192,7 @@ namespace StormWaterTool.Tests
             Assert.Equal("MH007_A", Get<Label>(view, "lblExample").Text);
             Run(view);
 
-            Assert.Equal("ProcessLabeling layer=1 exampleText=MH007_A prefix=MH suffix=_A startNumber=7 minimumDigits=3", Printed());
+            Assert.Equal("ProcessLabeling layer=1 exampleText=MH007_A prefix=MH suffix=_A startNumber=7 minimumDigits=3 preview=False", Printed());
             Assert.Null(Window("Automatic labelling"));
         }
 
@@ -212,9 +217,12 @@ namespace StormWaterTool.Tests
         {
             Control view = Open("Cross sections generation");
             Get<ComboBox>(view, "cbxCrsLayer").SelectedIndex = 0;
+            Get<ComboBox>(view, "cbxDEM").SelectedIndex = 0;
+            Assert.True(RunEnabled(view));
             string added = Create("added.shp");
             ExampleShell.Program.AddLayer(_root, added);
             Assert.Contains(added, Get<ComboBox>(view, "cbxCrsLayer").Items.Cast<object>());
+            Assert.False(RunEnabled(view));
         }
 
         [Fact]
