@@ -34,7 +34,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             this.lblFromNodes = new System.Windows.Forms.Label();
             this.txtOffset = new System.Windows.Forms.TextBox();
             this.txtRadius = new System.Windows.Forms.TextBox();
-            this.lblSlopeUnit = new System.Windows.Forms.Label();
+            this.lblRadiusUnit = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // btnCancel
@@ -217,22 +217,22 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             this.txtRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRadius.TextChanged += new System.EventHandler(this.txtRadius_TextChanged);
             // 
-            // lblSlopeUnit
+            // lblRadiusUnit
             // 
-            this.lblSlopeUnit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSlopeUnit.AutoSize = true;
-            this.lblSlopeUnit.Location = new System.Drawing.Point(469, 74);
-            this.lblSlopeUnit.Name = "lblSlopeUnit";
-            this.lblSlopeUnit.Size = new System.Drawing.Size(21, 13);
-            this.lblSlopeUnit.TabIndex = 141;
-            this.lblSlopeUnit.Text = "[m]";
+            this.lblRadiusUnit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblRadiusUnit.AutoSize = true;
+            this.lblRadiusUnit.Location = new System.Drawing.Point(469, 74);
+            this.lblRadiusUnit.Name = "lblRadiusUnit";
+            this.lblRadiusUnit.Size = new System.Drawing.Size(21, 13);
+            this.lblRadiusUnit.TabIndex = 141;
+            this.lblRadiusUnit.Text = "[m]";
             // 
             // AutoConnectionForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblSlopeUnit);
+            this.Controls.Add(this.lblRadiusUnit);
             this.Controls.Add(this.cbxRadiusUnit);
             this.Controls.Add(this.txtRadius);
             this.Controls.Add(this.txtOffset);
@@ -276,6 +276,6 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         private System.Windows.Forms.Label lblFromNodes;
         private System.Windows.Forms.TextBox txtOffset;
         private System.Windows.Forms.TextBox txtRadius;
-        public System.Windows.Forms.Label lblSlopeUnit;
+        public System.Windows.Forms.Label lblRadiusUnit;
     }
 }

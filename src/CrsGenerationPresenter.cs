@@ -10,7 +10,6 @@ namespace LANNOLOR.Amelia.Tools.StormWater
     using Microsoft.Practices.CompositeUI.SmartParts;
 
     using global::System;
-    using global::System.CodeDom.Compiler;
 
 
     // presenter class gets a smart part info object which contains all the information
@@ -37,7 +36,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
 
         public bool RunEngine(String configFileLoaded, CrsGenerationParameters param, bool bPreviewMode)
         {
-            ICrsGeneration autoconnect = WorkItem.Services.Get<ICrsGeneration>();
+            ICrsGeneration crsGeneration = WorkItem.Services.Get<ICrsGeneration>();
             if (configFileLoaded.Trim().Length <= 4)
             {
                 if (!File.Exists(configFileLoaded))
@@ -49,18 +48,18 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             }
             // All properties are assigned before GenerateCrs, which is called with the work item and
             // the caller's preview mode.
-            autoconnect.DemLayer = param.demLayer;
-            autoconnect.CrsShapes = param.crsShapes;
-            autoconnect.CrsPoints = param.crsPoints;
-            autoconnect.WallHeight = param.wallHeight;
-            autoconnect.MaxSegmentLength = param.maxDistance;
-            autoconnect.DepthSlot = param.depthSlot;
-            autoconnect.PointsPerCrs = param.pointsPerCrs;
-            autoconnect.UpdateLinks = param.writeIDtoLink;
-            autoconnect.CreateSlot = param.createCrs;
+            crsGeneration.DemLayer = param.demLayer;
+            crsGeneration.CrsShapes = param.crsShapes;
+            crsGeneration.CrsPoints = param.crsPoints;
+            crsGeneration.WallHeight = param.wallHeight;
+            crsGeneration.MaxSegmentLength = param.maxDistance;
+            crsGeneration.DepthSlot = param.depthSlot;
+            crsGeneration.PointsPerCrs = param.pointsPerCrs;
+            crsGeneration.UpdateLinks = param.writeIDtoLink;
+            crsGeneration.CreateSlot = param.createCrs;
 
             // A false result from GenerateCrs is passed back so the caller can keep its view open.
-            if (autoconnect.GenerateCrs(WorkItem, bPreviewMode) == false)
+            if (crsGeneration.GenerateCrs(WorkItem, bPreviewMode) == false)
                        
                 return false;
             return true;

@@ -11,13 +11,13 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         /// Required designer variable.
         /// </summary>
         private IContainer components = null;
-        public Label lblSlopeUnit;
+        public Label lblSnappingDistanceUnit;
         private Label lblDEM;
         private Button btnCancel;
         private Button btnOK;
         private CheckBox chkGroundLevels;
         public CheckBox chkInvertLevels;
-        private Label lblMinSlope;
+        private Label lblSnappingDistance;
         private TextBox tbxSnappingDistance;
         private ComboBox cbxDEM;
         private Label lblInfo;
@@ -44,28 +44,28 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblSlopeUnit = new System.Windows.Forms.Label();
+            this.lblSnappingDistanceUnit = new System.Windows.Forms.Label();
             this.lblDEM = new System.Windows.Forms.Label();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOK = new System.Windows.Forms.Button();
             this.chkGroundLevels = new System.Windows.Forms.CheckBox();
             this.chkInvertLevels = new System.Windows.Forms.CheckBox();
-            this.lblMinSlope = new System.Windows.Forms.Label();
+            this.lblSnappingDistance = new System.Windows.Forms.Label();
             this.tbxSnappingDistance = new System.Windows.Forms.TextBox();
             this.cbxDEM = new System.Windows.Forms.ComboBox();
             this.lblInfo = new System.Windows.Forms.Label();
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
             // 
-            // lblSlopeUnit
+            // lblSnappingDistanceUnit
             // 
-            this.lblSlopeUnit.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.lblSlopeUnit.AutoSize = true;
-            this.lblSlopeUnit.Location = new System.Drawing.Point(394, 36);
-            this.lblSlopeUnit.Name = "lblSlopeUnit";
-            this.lblSlopeUnit.Size = new System.Drawing.Size(21, 13);
-            this.lblSlopeUnit.TabIndex = 27;
-            this.lblSlopeUnit.Text = "[m]";
+            this.lblSnappingDistanceUnit.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lblSnappingDistanceUnit.AutoSize = true;
+            this.lblSnappingDistanceUnit.Location = new System.Drawing.Point(394, 36);
+            this.lblSnappingDistanceUnit.Name = "lblSnappingDistanceUnit";
+            this.lblSnappingDistanceUnit.Size = new System.Drawing.Size(21, 13);
+            this.lblSnappingDistanceUnit.TabIndex = 27;
+            this.lblSnappingDistanceUnit.Text = "[m]";
             // 
             // lblDEM
             // 
@@ -122,14 +122,14 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             this.chkInvertLevels.Text = "Update invert levels";
             this.chkInvertLevels.UseVisualStyleBackColor = true;
             // 
-            // lblMinSlope
+            // lblSnappingDistance
             // 
-            this.lblMinSlope.AutoSize = true;
-            this.lblMinSlope.Location = new System.Drawing.Point(16, 40);
-            this.lblMinSlope.Name = "lblMinSlope";
-            this.lblMinSlope.Size = new System.Drawing.Size(98, 13);
-            this.lblMinSlope.TabIndex = 21;
-            this.lblMinSlope.Text = "Snapping distance:";
+            this.lblSnappingDistance.AutoSize = true;
+            this.lblSnappingDistance.Location = new System.Drawing.Point(16, 40);
+            this.lblSnappingDistance.Name = "lblSnappingDistance";
+            this.lblSnappingDistance.Size = new System.Drawing.Size(98, 13);
+            this.lblSnappingDistance.TabIndex = 21;
+            this.lblSnappingDistance.Text = "Snapping distance:";
             // 
             // tbxSnappingDistance
             // 
@@ -183,13 +183,13 @@ namespace LANNOLOR.Amelia.Tools.StormWater
             this.Controls.Add(this.lblInfo);
             this.Controls.Add(this.cbxDEM);
             this.Controls.Add(this.tbxSnappingDistance);
-            this.Controls.Add(this.lblSlopeUnit);
+            this.Controls.Add(this.lblSnappingDistanceUnit);
             this.Controls.Add(this.lblDEM);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.chkGroundLevels);
             this.Controls.Add(this.chkInvertLevels);
-            this.Controls.Add(this.lblMinSlope);
+            this.Controls.Add(this.lblSnappingDistance);
             this.Name = "LateralSnappingForm";
             this.Size = new System.Drawing.Size(427, 187);
             Load += new System.EventHandler(this.LateralSnapping_Load);
