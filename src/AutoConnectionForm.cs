@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
-using Environment = System.Environment;
 
 using System.Linq;
 using Microsoft.Practices.CompositeUI;

@@ -12,7 +12,6 @@ namespace LANNOLOR.Amelia.Tools.StormWater
     using Microsoft.Practices.CompositeUI.SmartParts;
 
     using global::System;
-    using global::System.CodeDom.Compiler;
 
     // presenter class gets a smart part info object which contains all the information
     // on how the view should be displayed (e.g. docked, floating, left, right etc.)

@@ -10,7 +10,6 @@ namespace LANNOLOR.Amelia.Tools.StormWater
     using Microsoft.Practices.CompositeUI.SmartParts;
 
     using global::System;
-    using global::System.CodeDom.Compiler;
 
 
     // presenter class gets a smart part info object which contains all the information

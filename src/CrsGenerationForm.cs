@@ -100,7 +100,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         /// again. Handlers run on the UI thread, so the combo boxes can be updated directly.
         /// </summary>
         [EventSubscription("topic://Symbology/SymbologySettingModified", ThreadOption.UserInterface)]
-        [EventSubscription("topic://SymbologyViewModule/SymbologyRemoveLayerEvent", Microsoft.Practices.CompositeUI.EventBroker.ThreadOption.UserInterface)]
+        [EventSubscription("topic://SymbologyViewModule/SymbologyRemoveLayerEvent", ThreadOption.UserInterface)]
         public void OnSymbologySettingModified(object sender, DataEventArgs<Dictionary<string, IProjectData>> args)
         {
             _UpdateLayersList();

@@ -136,9 +136,7 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         {
             _SaveAllParams();
             if (_presenter == null) return;
-            const bool bPreview = false;
-            String configFileLoaded = "txtConfigFile.Text";
-            if (!_presenter.RunEngine(configFileLoaded, _param, bPreview)) return;
+            if (!_presenter.RunEngine("txtConfigFile.Text", _param, false)) return;
             _presenter.OnCloseView();
         }
 
@@ -149,7 +147,6 @@ namespace LANNOLOR.Amelia.Tools.StormWater
         /// </summary>
         private void _UpdateExecutionButtons()
         {
-            CultureInfo currentCu = CultureInfo.CurrentCulture;
             bool bok = true;
             double value=-1;
             if (cbxDEM.SelectedIndex < 0)
